@@ -19,13 +19,12 @@ namespace Character.Enemy.Boss.Effects
             if (_anim == null)
                 _anim = GetComponent<Animator>();
 
-            // Without an initialized Animator no hide timer starts, so the object stays active.
             if (_anim.isInitialized == true)
             {
                 // Integer Range excludes 5, so Index is 1 to 4.
                 _anim.SetInteger(_animIndex, Random.Range(1, 5));
-                Invoke("DisableObject", 0.3f);
             }
+            Invoke("DisableObject", 0.3f);
         }
         private void DisableObject()
         {
